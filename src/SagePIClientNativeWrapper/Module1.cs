@@ -1,0 +1,186 @@
+using System;
+using Sage.PI.Client.Models.Account;
+using Sage.PI.Client.Models.Company;
+using Sage.PI.Client.Models.Customer;
+using Sage.PI.Client.Models.Integration;
+using Sage.PI.Client.Models.Payment;
+
+static partial class Module1
+{
+    public static double getDouble(DateTime? dt)
+    {
+        if (dt.HasValue)
+        {
+            return dt.Value.ToOADate();
+        }
+        return 0;
+    }
+
+    public static DateTime? getDate(double date)
+    {
+        if (date == 0)
+        {
+            return null;
+        }
+        DateTime dt = DateTime.FromOADate(date);
+        return dt;
+    }
+
+    public static AccountRequest makeObj(AccountRequestPtr accountRequest)
+    {
+        AccountRequest result = accountRequest == null ? null : new AccountRequest(getString(accountRequest.RequestId),
+            getString(accountRequest.Name), getString(accountRequest.AccountNumber));
+        return result;
+    }
+
+    public static ResetKeyByAccountIdInstructionRequest makeObj(ResetKeyByAccountIdInstructionRequestPtr
+        resetKeyByAccountIdInstructionRequest)
+    {
+        ResetKeyByAccountIdInstructionRequest result = resetKeyByAccountIdInstructionRequest == null ?
+            null : new ResetKeyByAccountIdInstructionRequest(getString(resetKeyByAccountIdInstructionRequest.RequestId),
+            getString(resetKeyByAccountIdInstructionRequest.AccountId));
+        return result;
+    }
+
+    public static ManualKeyResetByAccountIdInstructionRequest makeObj(ManualKeyResetByAccountIdInstructionRequestPtr
+        manualKeyResetByAccountIdInstructionRequest)
+    {
+        ManualKeyResetByAccountIdInstructionRequest result = manualKeyResetByAccountIdInstructionRequest == null ?
+            null : new ManualKeyResetByAccountIdInstructionRequest(getString(manualKeyResetByAccountIdInstructionRequest.RequestId));
+        return result;
+    }
+
+    public static CompanyRequest makeObj(CompanyRequestPtr companyRequest)
+    {
+        CompanyRequest result = companyRequest == null ? null : new CompanyRequest(getString(companyRequest.RequestId), getString(companyRequest.Name));
+        return result;
+    }
+
+    public static SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus makeObj(Nullable<Sage.PI.Client.Models.Company.DirectDebitIntegrationVerificationStatus>
+        directDebitIntegrationVerificationStatus)
+    {
+        if (directDebitIntegrationVerificationStatus != null && (Sage.PI.Client.Models.Company.DirectDebitIntegrationVerificationStatus)directDebitIntegrationVerificationStatus == 0)
+        {
+            return SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus.IS_VERIFIED;
+        }
+        return SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus.IS_VERIFICATION_PENDING;
+    }
+
+    public static IntegrationSetupRequest makeObj(IntegrationSetupRequestPtr integrationSetupRequest)
+    {
+        IntegrationSetupRequest result = integrationSetupRequest == null ? null : new IntegrationSetupRequest(makeObj(
+            integrationSetupRequest.RequestedServices), getString(integrationSetupRequest.RequestId));
+        return result;
+    }
+
+    public static ReusableLinkRequest makeObj(ReusableLinkRequestPtr reusableLinkRequest)
+    {
+        ReusableLinkRequest result = reusableLinkRequest == null ? null : new ReusableLinkRequest(getString(reusableLinkRequest.RequestId));
+        return result;
+    }
+
+    public static CustomerRequest makeObj(CustomerRequestPtr customerRequest)
+    {
+        CustomerRequest result = customerRequest == null ? null : new CustomerRequest(getString(customerRequest.RequestId),
+            getString(customerRequest.Name), getString(customerRequest.Email), getString(customerRequest.ExternalReference),
+            getString(customerRequest.InternalReference), makeObj(customerRequest.PrimaryAddress));
+        return result;
+    }
+
+    public static CustomerAddress makeObj(CustomerAddressPtr customerAddress)
+    {
+        CustomerAddress result = customerAddress == null ? null : new CustomerAddress(getString(customerAddress.RequestId), getString(customerAddress.Name),
+            getString(customerAddress.Telephone), getString(customerAddress.Email), getString(customerAddress.Address), getString(customerAddress.PostCode));
+        return result;
+    }
+
+    public static SagePIClientNativeWrapper.Models.Mandate.MandateStatus makeObj(Nullable<Sage.PI.Client.Models.Mandate.MandateStatus>
+        status)
+    {
+        if (status != null)
+        {
+            switch((int)status.Value)
+            {
+                case 0:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_DISABLED;
+                case 1:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_PENDING;
+                case 2:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_ACCEPTED;
+                case 3:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_DECLINED;
+                case 4:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_AMENDED;
+                case 5:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_CANCELLED;
+                case 6:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_SUSPENDED;
+                case 7:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_VERIFIED;
+                case 8:
+                    return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_DELETED;
+            }
+        }
+        return SagePIClientNativeWrapper.Models.Mandate.MandateStatus.MANDATE_UNKNOWN;
+    }
+
+    public static SagePIClientNativeWrapper.Models.Payment.PaymentStatus makeObj(Nullable<Sage.PI.Client.Models.Payment.PaymentStatus>
+        status)
+    {
+        if (status != null)
+        {
+            switch((int)status.Value)
+            {
+                case 0:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_DISABLED;
+                case 1:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_PENDING;
+                case 2:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_ACCEPTED;
+                case 3:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_DECLINED;
+                case 4:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_AMENDED;
+                case 5:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_CANCELLED;
+                case 6:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_SUSPENDED;
+                case 7:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_VERIFIED;
+                case 8:
+                    return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_DELETED;
+            }
+        }
+        return SagePIClientNativeWrapper.Models.Payment.PaymentStatus.PAYMENT_UNKNOWN;
+    }
+
+    public static PaymentRequest makeObj(PaymentRequestPtr paymentRequest)
+    {
+        if (paymentRequest == null)
+        {
+            return null;
+        }
+        DateTime? dt;
+        double date = paymentRequest.DateDue;
+        if (date == 0)
+        {
+            dt = null;
+        }
+        else
+        {
+            var dt1 = DateTime.FromOADate(date);
+            dt = new DateTime?(dt1);
+        }
+        PaymentRequest result = new PaymentRequest(getString(paymentRequest.RequestId),
+            makeObj(paymentRequest.PaymentAmounts), dt, getString(paymentRequest.Description),
+            false, getString(paymentRequest.Reference), getString(paymentRequest.AccountType));
+        return result;
+    }
+
+    public static PaymentAmountRequest makeObj(PaymentAmountRequestPtr paymentAmountRequest)
+    {
+        PaymentAmountRequest result = paymentAmountRequest == null ? null : new PaymentAmountRequest(paymentAmountRequest.Amount,
+            getString(paymentAmountRequest.PaymentAmountType));
+        return result;
+    }
+}
