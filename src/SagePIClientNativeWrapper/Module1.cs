@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using Sage.PI.Client.Models.Account;
 using Sage.PI.Client.Models.Company;
 using Sage.PI.Client.Models.Customer;
@@ -24,6 +26,23 @@ static partial class Module1
         }
         DateTime dt = DateTime.FromOADate(date);
         return dt;
+    }
+
+    public static string getString(IntPtr str)
+    {
+        return Marshal.PtrToStringAnsi(str);
+    }
+
+    public static List<string> makeObj(List<IntPtr> strings)
+    {
+        List<string> result = strings == null ? null : strings.ConvertAll(getString);
+        return result;
+    }
+
+    public static List<PaymentAmountRequest> makeObj(List<PaymentAmountRequestPtr> paymentAmountRequests)
+    {
+        List<PaymentAmountRequest> result = paymentAmountRequests == null ? null : paymentAmountRequests.ConvertAll(makeObj);
+        return result;
     }
 
     public static AccountRequest makeObj(AccountRequestPtr accountRequest)
