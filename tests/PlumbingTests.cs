@@ -26,8 +26,8 @@ public unsafe class PlumbingTests
         ShortString(str, "held");
         ShortString(right, "ABC");
 
-        Assert.True(Module1.dvv((std.hn*)str, 2, (std.hn*)right) == (std.hn*)str);
-        Module1.dvv((std.hn*)str, 7, (std.hn*)right, 1, 10);
+        Assert.True(Module1.insert((std.hn*)str, 2, (std.hn*)right) == (std.hn*)str);
+        Module1.insert((std.hn*)str, 7, (std.hn*)right, 1, 10);
 
         Assert.Equal("heABCldBC", Marshal.PtrToStringAnsi((IntPtr)str));
         Assert.Equal(9, *(int*)(str + 16));
@@ -38,26 +38,26 @@ public unsafe class PlumbingTests
     public void DestroyLoopEndsOnlyTheElementsInItsRange()
     {
         int size = sizeof(SettlementResponse);
-        byte* elements = (byte*)Module1.cih(4, (uint)size, true);
+        byte* elements = (byte*)Module1.allocate(4, (uint)size, true);
         new Span<byte>(elements, 4 * size).Fill(0xAB);
 
-        Module1.dtl((SettlementResponse*)elements, (SettlementResponse*)(elements + 3 * size), null);
+        Module1.destroyRange((SettlementResponse*)elements, (SettlementResponse*)(elements + 3 * size), null);
 
         Assert.Equal(-1, new Span<byte>(elements, 3 * size).IndexOfAnyExcept((byte)0));
         Assert.Equal(-1, new Span<byte>(elements + 3 * size, size).IndexOfAnyExcept((byte)0xAB));
-        Module1.cii(elements, 4, (uint)size);
+        Module1.deallocate(elements, 4, (uint)size);
     }
 
     [Fact]
     public void FactoryTeardownEndsItAndDeletesOnlyWhenAsked()
     {
-        Assert.True(Module1.cih(0, 8, true) == null);
-        byte* factory = (byte*)Module1.cih(1, 8, true);
+        Assert.True(Module1.allocate(0, 8, true) == null);
+        byte* factory = (byte*)Module1.allocate(1, 8, true);
         *(long*)factory = -1;
 
-        Assert.True(Module1.dvw((APIWrapperFactory*)factory, 0) == factory);
+        Assert.True(Module1.scalarDeletingDestructor((APIWrapperFactory*)factory, 0) == factory);
         Assert.Equal(0, *(long*)factory);
-        Module1.dvw((APIWrapperFactory*)factory, 1);
+        Module1.scalarDeletingDestructor((APIWrapperFactory*)factory, 1);
     }
 
     [Fact]
@@ -65,10 +65,10 @@ public unsafe class PlumbingTests
     {
         int* target = stackalloc int[] { 0, 0 };
         int* source = stackalloc int[] { 11, 22 };
-        Module1.dwl((std.jy*)target, (std.jy*)source);
+        Module1.construct((std.jy*)target, (std.jy*)source);
         Assert.Equal(new[] { 11, 22, 0, 0 }, new[] { target[0], target[1], source[0], source[1] });
 
-        Module1.dtt((std._Ref_count_base**)target, (std._Ref_count_base**)(target + 1));
+        Module1.swap((std._Ref_count_base**)target, (std._Ref_count_base**)(target + 1));
         Assert.Equal(new[] { 22, 11 }, new[] { target[0], target[1] });
     }
 }

@@ -5,7 +5,7 @@ using System.Threading;
 // The native functions that Module1's plumbing calls, on the same x86 layout: pointers in 4-byte int slots.
 internal partial class Module1
 {
-    internal unsafe static void* cih(
+    internal unsafe static void* allocate(
     uint _Count,
     uint _Sz,
     bool _Try_aligned_allocation)
@@ -17,7 +17,7 @@ internal partial class Module1
         return (void*)Marshal.AllocHGlobal((nint)((ulong)_Count * (ulong)_Sz));
     }
 
-    internal unsafe static void cii(
+    internal unsafe static void deallocate(
     void* _Ptr,
     uint _Count,
     uint _Sz)
@@ -33,7 +33,7 @@ internal partial class Module1
     }
 
     // The chars of a string: its 16-byte buffer at +0, or the pointer held there once the capacity at +20 is 16 or more.
-    private unsafe static sbyte* dvvChars(
+    private unsafe static sbyte* stringChars(
     std.hn* @this)
     {
         if ((*(uint*)((byte*)@this + 20) >= 16))
@@ -43,34 +43,34 @@ internal partial class Module1
         return (sbyte*)@this;
     }
 
-    internal unsafe static std.hn* dvv(
+    internal unsafe static std.hn* insert(
     std.hn* @this,
     uint _Off,
     std.hn* _Right,
     uint _Roff,
     uint _Count)
     {
-        _Count = dnz((std.kl*)_Right, (uint)_Roff, (uint)_Count);
+        _Count = clampSuffixSize((std.kl*)_Right, (uint)_Roff, (uint)_Count);
         uint oldSize = *dnn((std.lr*)@this);
         uint oldCapacity = *(uint*)((byte*)@this + 20);
         uint newSize = oldSize + _Count;
         uint newCapacity = newSize > oldCapacity ? newSize : oldCapacity;
-        sbyte* oldChars = dvvChars(@this);
-        sbyte* newChars = (sbyte*)cih((uint)(newCapacity + 1), (uint)1, (bool)true);
+        sbyte* oldChars = stringChars(@this);
+        sbyte* newChars = (sbyte*)allocate((uint)(newCapacity + 1), (uint)1, (bool)true);
         Buffer.MemoryCopy(oldChars, newChars, _Off, _Off);
-        Buffer.MemoryCopy(dvvChars(_Right) + _Roff, newChars + _Off, _Count, _Count);
+        Buffer.MemoryCopy(stringChars(_Right) + _Roff, newChars + _Off, _Count, _Count);
         Buffer.MemoryCopy(oldChars + _Off, newChars + _Off + _Count, oldSize - _Off, oldSize - _Off);
         newChars[newSize] = 0;
         if ((newCapacity < 16))
         {
             Buffer.MemoryCopy(newChars, @this, 16, newSize + 1);
-            cii((void*)newChars, (uint)(newCapacity + 1), (uint)1);
+            deallocate((void*)newChars, (uint)(newCapacity + 1), (uint)1);
         }
         else
         {
             if ((oldCapacity >= 16))
             {
-                cii((void*)oldChars, (uint)(oldCapacity + 1), (uint)1);
+                deallocate((void*)oldChars, (uint)(oldCapacity + 1), (uint)1);
             }
             (*(int*)@this) = (int)newChars;
         }
@@ -80,7 +80,7 @@ internal partial class Module1
     }
 
     // Uninitialized copy of [_First, _Last), iterators that hold one x86 pointer; the models are opaque, so bytes.
-    private unsafe static void* ebyBytes(
+    private unsafe static void* uninitializedCopyBytes(
     int _First,
     int _Last,
     void* _Dest)
@@ -90,80 +90,80 @@ internal partial class Module1
         return (byte*)_Dest + count;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* eby(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* uninitializedCopy(
     std.fg _First,
     std.fg _Last,
     global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* _Dest,
     std.nv* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* ecb(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* uninitializedCopy(
     std.fh _First,
     std.fh _Last,
     global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* _Dest,
     std.ny* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* ece(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* uninitializedCopy(
     std.fi _First,
     std.fi _Last,
     global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* _Dest,
     std.og* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* ech(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* uninitializedCopy(
     std.fj _First,
     std.fj _Last,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* _Dest,
     std.oo* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Error.PIError* eck(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Error.PIError* uninitializedCopy(
     std.fk _First,
     std.fk _Last,
     global::SagePIClientNativeWrapper.Models.Error.PIError* _Dest,
     std.ob* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Error.PIError*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Error.PIError*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* ecn(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* uninitializedCopy(
     std.fl _First,
     std.fl _Last,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* _Dest,
     std.oj* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* ecq(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* uninitializedCopy(
     std.fm _First,
     std.fm _Last,
     global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* _Dest,
     std.ot* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* ect(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* uninitializedCopy(
     std.fn _First,
     std.fn _Last,
     global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* _Dest,
     std.ns* _Al)
     {
-        return (global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)ebyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
+        return (global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)uninitializedCopyBytes(*(int*)&_First, *(int*)&_Last, _Dest);
     }
 
     // _Ref_count_base::_Decref: vtable pointer at +0 (slot 0 _Destroy, slot 1 _Delete_this), uses at +4, weaks at +8.
-    internal unsafe static void cjd(
+    internal unsafe static void decref(
     uint _Rep)
     {
         void* rep = (void*)_Rep;
@@ -179,37 +179,37 @@ internal partial class Module1
     }
 
     // The models' destructors: no member of them is in the module, so each ends the object's life by zeroing it.
-    internal unsafe static void gli(
+    internal unsafe static void destruct(
     global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* @this)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse));
     }
 
-    internal unsafe static void glj(
+    internal unsafe static void destruct(
     global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* @this)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse));
     }
 
-    internal unsafe static void glk(
+    internal unsafe static void destruct(
     global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* @this)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse));
     }
 
-    internal unsafe static void gll(
+    internal unsafe static void destruct(
     global::SagePIClientNativeWrapper.Models.Error.PIError* @this)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(global::SagePIClientNativeWrapper.Models.Error.PIError));
     }
 
-    internal unsafe static void glm(
+    internal unsafe static void destruct(
     global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* @this)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails));
     }
 
-    internal unsafe static void* glh(
+    internal unsafe static void* scalarDeletingDestructor(
     global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* @this,
     uint __flags)
     {
@@ -221,13 +221,13 @@ internal partial class Module1
         return (void*)@this;
     }
 
-    internal unsafe static void cri(
+    internal unsafe static void destruct(
     ka* @this)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(ka));
     }
 
-    internal unsafe static void jfh(
+    internal unsafe static void destruct(
     global::Sage.ManagedCpp.Utils.LocalAssemblyResolver* @this)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(global::Sage.ManagedCpp.Utils.LocalAssemblyResolver));

@@ -6,23 +6,23 @@ using System.Security;
 internal partial class Module1
 {
     [SpecialName]
-    internal unsafe static std.rv* dnj(
+    internal unsafe static std.rv* assign(
     std.rv* @this,
     std.rv* __unnamed001)
     {
         return @this;
     }
 
-    internal unsafe static void dnk(
+    internal unsafe static void deallocate(
     std.ru* @this,
     sbyte* _Ptr,
     uint _Count)
     {
-        @cii((void*)_Ptr, (uint)_Count, (uint)1);
+        deallocate((void*)_Ptr, (uint)_Count, (uint)1);
     }
 
     [SpecialName]
-    internal unsafe static std.ru* dnl(
+    internal unsafe static std.ru* assign(
     std.ru* @this,
     std.ru* __unnamed001)
     {
@@ -155,55 +155,55 @@ internal partial class Module1
         return (uint*)((byte*)@this + 16);
     }
 
-    internal unsafe static uint dno(
+    internal unsafe static uint maxSizeOf(
     std.qi* _Al)
     {
         return (uint)82595524;
     }
 
-    internal unsafe static uint dnp(
+    internal unsafe static uint maxSizeOf(
     std.qm* _Al)
     {
         return (uint)41297762;
     }
 
-    internal unsafe static uint dnq(
+    internal unsafe static uint maxSizeOf(
     std.qq* _Al)
     {
         return (uint)20648881;
     }
 
-    internal unsafe static uint dnr(
+    internal unsafe static uint maxSizeOf(
     std.qu* _Al)
     {
         return (uint)42949672;
     }
 
-    internal unsafe static uint dns(
+    internal unsafe static uint maxSizeOf(
     std.qy* _Al)
     {
         return (uint)19884107;
     }
 
-    internal unsafe static uint dnt(
+    internal unsafe static uint maxSizeOf(
     std.rc* _Al)
     {
         return (uint)268435455;
     }
 
-    internal unsafe static uint dnu(
+    internal unsafe static uint maxSizeOf(
     std.rg* _Al)
     {
         return (uint)1073741823;
     }
 
-    internal unsafe static uint dnv(
+    internal unsafe static uint maxSizeOf(
     std.rk* _Al)
     {
         return (uint)29826161;
     }
 
-    internal unsafe static uint dnz(
+    internal unsafe static uint clampSuffixSize(
     std.kl* @this,
     uint _Off,
     uint _Size)
@@ -221,38 +221,38 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint doa(
+    internal unsafe static uint maxSize(
     std.kl* @this)
     {
         return (uint)4294967294;
     }
 
-    internal unsafe static uint doc(
+    internal unsafe static uint maxSize(
     std.pg* @this,
     std._Nil __unnamed001)
     {
         return uint.MaxValue;
     }
 
-    internal unsafe static sbyte* dod(
+    internal unsafe static sbyte* allocate(
     std.pg* @this,
     uint _Count)
     {
-        return (sbyte*)@cih((uint)_Count, (uint)1, (bool)true);
+        return (sbyte*)allocate((uint)_Count, (uint)1, (bool)true);
     }
 
-    internal unsafe static uint doe(
+    internal unsafe static uint maxSize(
     std.qe* @this,
     std._Nil __unnamed001)
     {
         return uint.MaxValue;
     }
 
-    internal unsafe static sbyte* dof(
+    internal unsafe static sbyte* allocate(
     std.qe* @this,
     uint _Count)
     {
-        return (sbyte*)@cih((uint)_Count, (uint)1, (bool)true);
+        return (sbyte*)allocate((uint)_Count, (uint)1, (bool)true);
     }
 
     internal unsafe static uint* jot(
@@ -267,71 +267,71 @@ internal partial class Module1
         return (std.mb*)@this;
     }
 
-    internal unsafe static std.qe* jne(
+    internal unsafe static std.qe* getAllocator(
     std.lr* @this)
     {
         return (std.qe*)@this;
     }
 
-    internal unsafe static uint dog(
+    internal unsafe static uint maxSize(
     std.qm* @this)
     {
         return (uint)41297762;
     }
 
-    internal unsafe static uint doh(
+    internal unsafe static uint maxSize(
     std.qq* @this)
     {
         return (uint)20648881;
     }
 
-    internal unsafe static uint doi(
+    internal unsafe static uint maxSize(
     std.qy* @this)
     {
         return (uint)19884107;
     }
 
-    internal unsafe static uint doj(
+    internal unsafe static uint maxSize(
     std.rg* @this)
     {
         return (uint)1073741823;
     }
 
-    internal unsafe static uint dok(
+    internal unsafe static uint maxSize(
     std.qu* @this)
     {
         return (uint)42949672;
     }
 
-    internal unsafe static uint dol(
+    internal unsafe static uint maxSize(
     std.rc* @this)
     {
         return (uint)268435455;
     }
 
-    internal unsafe static uint dom(
+    internal unsafe static uint maxSize(
     std.rk* @this)
     {
         return (uint)29826161;
     }
 
-    internal unsafe static uint don(
+    internal unsafe static uint maxSize(
     std.qi* @this)
     {
         return (uint)82595524;
     }
 
-    internal unsafe static uint dop(
+    internal unsafe static uint maxSizeOf(
     std.ru* _Al)
     {
         return uint.MaxValue;
     }
 
-    internal unsafe static sbyte* doq(
+    internal unsafe static sbyte* allocate(
     std.ru* @this,
     uint _Count)
     {
-        return (sbyte*)@cih((uint)_Count, (uint)1, (bool)true);
+        return (sbyte*)allocate((uint)_Count, (uint)1, (bool)true);
     }
 
     internal unsafe static std.mb* jos(
@@ -340,25 +340,25 @@ internal partial class Module1
         return (std.mb*)@this;
     }
 
-    internal unsafe static std.qe* jog(
+    internal unsafe static std.qe* getAllocator(
     std.lw* @this)
     {
         return (std.qe*)@this;
     }
 
-    internal unsafe static uint dor(
+    internal unsafe static uint maxSizeOf(
     SecurityLib.rz* _Al)
     {
         return uint.MaxValue;
     }
 
-    internal unsafe static uint dos(
+    internal unsafe static uint maxSize(
     std.ru* @this)
     {
         return uint.MaxValue;
     }
 
-    internal unsafe static std.nx* drk(
+    internal unsafe static std.nx* construct(
     std.nx* @this,
     std.nv* _Al)
     {
@@ -368,16 +368,16 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* drl(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* uninitializedCopy(
     std.kd* @this,
     std.fg _First,
     std.fg _Last,
     global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* _Ptr)
     {
-        return eby((std.fg)_First, (std.fg)_Last, (global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)_Ptr, (std.nv*)@this);
+        return uninitializedCopy((std.fg)_First, (std.fg)_Last, (global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)_Ptr, (std.nv*)@this);
     }
 
-    internal unsafe static std.oa* drm(
+    internal unsafe static std.oa* construct(
     std.oa* @this,
     std.ny* _Al)
     {
@@ -387,16 +387,16 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* drn(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* uninitializedCopy(
     std.ke* @this,
     std.fh _First,
     std.fh _Last,
     global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* _Ptr)
     {
-        return ecb((std.fh)_First, (std.fh)_Last, (global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)_Ptr, (std.ny*)@this);
+        return uninitializedCopy((std.fh)_First, (std.fh)_Last, (global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)_Ptr, (std.ny*)@this);
     }
 
-    internal unsafe static std.oi* dro(
+    internal unsafe static std.oi* construct(
     std.oi* @this,
     std.og* _Al)
     {
@@ -406,16 +406,16 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* drp(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* uninitializedCopy(
     std.kf* @this,
     std.fi _First,
     std.fi _Last,
     global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* _Ptr)
     {
-        return ece((std.fi)_First, (std.fi)_Last, (global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)_Ptr, (std.og*)@this);
+        return uninitializedCopy((std.fi)_First, (std.fi)_Last, (global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)_Ptr, (std.og*)@this);
     }
 
-    internal unsafe static std.oq* drq(
+    internal unsafe static std.oq* construct(
     std.oq* @this,
     std.oo* _Al)
     {
@@ -425,16 +425,16 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* drr(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* uninitializedCopy(
     std.kg* @this,
     std.fj _First,
     std.fj _Last,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* _Ptr)
     {
-        return ech((std.fj)_First, (std.fj)_Last, (global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest*)_Ptr, (std.oo*)@this);
+        return uninitializedCopy((std.fj)_First, (std.fj)_Last, (global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest*)_Ptr, (std.oo*)@this);
     }
 
-    internal unsafe static std.od* drs(
+    internal unsafe static std.od* construct(
     std.od* @this,
     std.ob* _Al)
     {
@@ -444,16 +444,16 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Error.PIError* drt(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Error.PIError* uninitializedCopy(
     std.ib* @this,
     std.fk _First,
     std.fk _Last,
     global::SagePIClientNativeWrapper.Models.Error.PIError* _Ptr)
     {
-        return eck((std.fk)_First, (std.fk)_Last, (global::SagePIClientNativeWrapper.Models.Error.PIError*)_Ptr, (std.ob*)@this);
+        return uninitializedCopy((std.fk)_First, (std.fk)_Last, (global::SagePIClientNativeWrapper.Models.Error.PIError*)_Ptr, (std.ob*)@this);
     }
 
-    internal unsafe static std.ol* dru(
+    internal unsafe static std.ol* construct(
     std.ol* @this,
     std.oj* _Al)
     {
@@ -463,16 +463,16 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* drv(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* uninitializedCopy(
     std.kh* @this,
     std.fl _First,
     std.fl _Last,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* _Ptr)
     {
-        return ecn((std.fl)_First, (std.fl)_Last, (global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse*)_Ptr, (std.oj*)@this);
+        return uninitializedCopy((std.fl)_First, (std.fl)_Last, (global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse*)_Ptr, (std.oj*)@this);
     }
 
-    internal unsafe static std.ov* dry(
+    internal unsafe static std.ov* construct(
     std.ov* @this,
     std.ot* _Al)
     {
@@ -482,16 +482,16 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* drz(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* uninitializedCopy(
     std.kk* @this,
     std.fm _First,
     std.fm _Last,
     global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* _Ptr)
     {
-        return ecq((std.fm)_First, (std.fm)_Last, (global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)_Ptr, (std.ot*)@this);
+        return uninitializedCopy((std.fm)_First, (std.fm)_Last, (global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)_Ptr, (std.ot*)@this);
     }
 
-    internal unsafe static std.nu* dsb(
+    internal unsafe static std.nu* construct(
     std.nu* @this,
     std.ns* _Al)
     {
@@ -501,13 +501,13 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* dsc(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* uninitializedCopy(
     std.ia* @this,
     std.fn _First,
     std.fn _Last,
     global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* _Ptr)
     {
-        return ect((std.fn)_First, (std.fn)_Last, (global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)_Ptr, (std.ns*)@this);
+        return uninitializedCopy((std.fn)_First, (std.fn)_Last, (global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)_Ptr, (std.ns*)@this);
     }
 
     internal unsafe static std.km* dsd(
@@ -535,7 +535,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool dso(
+    internal unsafe static bool notEqual(
     std.pg* _Left,
     std.pg* _Right)
     {
@@ -554,69 +554,69 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static std.ns* dsu(
+    internal unsafe static std.ns* construct(
     std.ns* @this,
     std.qi* _Right)
     {
         return @this;
     }
 
-    internal unsafe static std.nv* dsv(
+    internal unsafe static std.nv* construct(
     std.nv* @this,
     std.qm* _Right)
     {
         return @this;
     }
 
-    internal unsafe static std.ny* dsw(
+    internal unsafe static std.ny* construct(
     std.ny* @this,
     std.qq* _Right)
     {
         return @this;
     }
 
-    internal unsafe static std.ob* dsx(
+    internal unsafe static std.ob* construct(
     std.ob* @this,
     std.qu* _Right)
     {
         return @this;
     }
 
-    internal unsafe static std.og* dsy(
+    internal unsafe static std.og* construct(
     std.og* @this,
     std.qy* _Right)
     {
         return @this;
     }
 
-    internal unsafe static std.oj* dsz(
+    internal unsafe static std.oj* construct(
     std.oj* @this,
     std.rc* _Right)
     {
         return @this;
     }
 
-    internal unsafe static std.oo* dta(
+    internal unsafe static std.oo* construct(
     std.oo* @this,
     std.rg* _Right)
     {
         return @this;
     }
 
-    internal unsafe static std.ot* dtb(
+    internal unsafe static std.ot* construct(
     std.ot* @this,
     std.rk* _Right)
     {
         return @this;
     }
 
-    internal unsafe static sbyte** dtc(
+    internal unsafe static sbyte** addressOf(
     sbyte** _Val)
     {
         return _Val;
     }
 
-    internal unsafe static void dtd(
+    internal unsafe static void destroy(
     std.qe* @this,
     sbyte** _Ptr)
     {
@@ -628,7 +628,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static std.pg* dtf(
+    internal unsafe static std.pg* construct(
     std.pg* @this,
     std.ru* _Right)
     {
@@ -647,13 +647,13 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static void dtj(
+    internal unsafe static void destroy(
     std.pg* @this,
     sbyte** _Ptr)
     {
     }
 
-    internal unsafe static void dtk(
+    internal unsafe static void construct(
     std.pg* @this,
     sbyte** _Ptr,
     sbyte** _Other)
@@ -664,93 +664,93 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void dtl(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* _First,
     global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* _Last,
     std.nv* _Al)
     {
         for (; ((nint)_First != (nint)_Last); )
         {
-            @gli((global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)_First);
+            destruct((global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)_First);
             _First = (global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)((byte*)_First + 104);
         }
     }
 
-    internal unsafe static void dtm(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* _First,
     global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* _Last,
     std.ny* _Al)
     {
         for (; ((nint)_First != (nint)_Last); )
         {
-            @glj((global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)_First);
+            destruct((global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)_First);
             _First = (global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)((byte*)_First + 208);
         }
     }
 
-    internal unsafe static void dtn(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* _First,
     global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* _Last,
     std.og* _Al)
     {
         for (; ((nint)_First != (nint)_Last); )
         {
-            @glk((global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)_First);
+            destruct((global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)_First);
             _First = (global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)((byte*)_First + 216);
         }
     }
 
-    internal unsafe static void dto(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* _First,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* _Last,
     std.oo* _Al)
     {
     }
 
-    internal unsafe static void dtp(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Error.PIError* _First,
     global::SagePIClientNativeWrapper.Models.Error.PIError* _Last,
     std.ob* _Al)
     {
         for (; ((nint)_First != (nint)_Last); )
         {
-            @gll((global::SagePIClientNativeWrapper.Models.Error.PIError*)_First);
+            destruct((global::SagePIClientNativeWrapper.Models.Error.PIError*)_First);
             _First = (global::SagePIClientNativeWrapper.Models.Error.PIError*)((byte*)_First + 100);
         }
     }
 
-    internal unsafe static void dtq(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* _First,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* _Last,
     std.oj* _Al)
     {
     }
 
-    internal unsafe static void dtr(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* _First,
     global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* _Last,
     std.ot* _Al)
     {
         for (; ((nint)_First != (nint)_Last); )
         {
-            @glm((global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)_First);
+            destruct((global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)_First);
             _First = (global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)((byte*)_First + 144);
         }
     }
 
-    internal unsafe static void dts(
+    internal unsafe static void destroyRange(
     global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* _First,
     global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* _Last,
     std.ns* _Al)
     {
         for (; ((nint)_First != (nint)_Last); )
         {
-            @glh((global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)_First, (uint)0);
+            scalarDeletingDestructor((global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)_First, (uint)0);
             _First = (global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)((byte*)_First + 52);
         }
     }
 
-    internal unsafe static void dtt(
+    internal unsafe static void swap(
     std._Ref_count_base** _Left,
     std._Ref_count_base** _Right)
     {
@@ -759,7 +759,7 @@ internal partial class Module1
         (*(int*)(_Right)) = (int)previous;
     }
 
-    internal unsafe static void dtu(
+    internal unsafe static void swap(
     APIWrapperFactory** _Left,
     APIWrapperFactory** _Right)
     {
@@ -768,7 +768,7 @@ internal partial class Module1
         (*(int*)(_Right)) = (int)previous;
     }
 
-    internal unsafe static void dtv(
+    internal unsafe static void swap(
     global::Sage.ManagedCpp.Utils.LocalAssemblyResolver** _Left,
     global::Sage.ManagedCpp.Utils.LocalAssemblyResolver** _Right)
     {
@@ -777,7 +777,7 @@ internal partial class Module1
         (*(int*)(_Right)) = (int)previous;
     }
 
-    internal unsafe static void dtw(
+    internal unsafe static void swap(
     global::SagePIClientNativeWrapper.ILogger** _Left,
     global::SagePIClientNativeWrapper.ILogger** _Right)
     {
@@ -786,7 +786,7 @@ internal partial class Module1
         (*(int*)(_Right)) = (int)previous;
     }
 
-    internal unsafe static void dtx(
+    internal unsafe static void swap(
     global::SagePIClientNativeWrapper.ISigningKeyProvider** _Left,
     global::SagePIClientNativeWrapper.ISigningKeyProvider** _Right)
     {
@@ -795,13 +795,13 @@ internal partial class Module1
         (*(int*)(_Right)) = (int)previous;
     }
 
-    internal unsafe static sbyte* dty(
+    internal unsafe static sbyte* addressOf(
     sbyte* _Val)
     {
         return _Val;
     }
 
-    internal unsafe static void dtz(
+    internal unsafe static void construct(
     std.qe* @this,
     sbyte** _Ptr,
     sbyte** _Other)
@@ -812,39 +812,39 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static uint dua(
+    internal unsafe static uint maxSizeOf(
     int __unnamed000,
     SecurityLib.rz* _Al)
     {
         return uint.MaxValue;
     }
 
-    internal unsafe static void dug(
+    internal unsafe static void destroy(
     std.sn* @this)
     {
-        cri((ka*)((byte*)@this + 12));
+        destruct((ka*)((byte*)@this + 12));
     }
 
-    internal unsafe static APIWrapperFactory* duh(
+    internal unsafe static APIWrapperFactory* getPtr(
     std.sn* @this)
     {
         return (APIWrapperFactory*)((byte*)@this + 12);
     }
 
-    internal unsafe static void duj(
+    internal unsafe static void destroy(
     std.so* @this)
     {
-        jfh((global::Sage.ManagedCpp.Utils.LocalAssemblyResolver*)((byte*)@this + 12));
+        destruct((global::Sage.ManagedCpp.Utils.LocalAssemblyResolver*)((byte*)@this + 12));
     }
 
-    internal unsafe static global::Sage.ManagedCpp.Utils.LocalAssemblyResolver* duk(
+    internal unsafe static global::Sage.ManagedCpp.Utils.LocalAssemblyResolver* getPtr(
     std.so* @this)
     {
         return (global::Sage.ManagedCpp.Utils.LocalAssemblyResolver*)((byte*)@this + 12);
     }
 
     [SecuritySafeCritical]
-    internal unsafe static object dvf(
+    internal unsafe static object get(
     ct* @this)
     {
         IntPtr pointer = new IntPtr(*(int*)(@this));
@@ -852,13 +852,13 @@ internal partial class Module1
         return handle.Target;
     }
 
-    internal unsafe static std.qe* dvg(
+    internal unsafe static std.qe* construct(
     std.qe* @this)
     {
         return @this;
     }
 
-    internal unsafe static std.km* csn(
+    internal unsafe static std.km* construct(
     std.km* @this)
     {
         *(int*)@this = (int)0;
@@ -866,7 +866,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.kn* csq(
+    internal unsafe static std.kn* construct(
     std.kn* @this)
     {
         *(int*)@this = (int)0;
@@ -874,37 +874,37 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.CompanyResponse2* dvq(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.CompanyResponse2* get(
     std.iv* @this)
     {
         return (global::SagePIClientNativeWrapper.Models.Company.CompanyResponse2*)(*(int*)@this);
     }
 
-    internal unsafe static std.pg* dvs(
+    internal unsafe static std.pg* construct(
     std.pg* @this)
     {
         return @this;
     }
 
-    internal unsafe static std.hn* dvv(
+    internal unsafe static std.hn* insert(
     std.hn* @this,
     uint _Off,
     std.hn* _Right)
     {
-        return dvv((std.hn*)@this, (uint)_Off, (std.hn*)_Right, (uint)0, uint.MaxValue);
+        return insert((std.hn*)@this, (uint)_Off, (std.hn*)_Right, (uint)0, uint.MaxValue);
     }
 
-    internal unsafe static std.ru* dnl(
+    internal unsafe static std.ru* construct(
     std.ru* @this)
     {
         return @this;
     }
 
-    internal unsafe static void* dvw(
+    internal unsafe static void* scalarDeletingDestructor(
     APIWrapperFactory* @this,
     uint __flags)
     {
-        cri((ka*)@this);
+        destruct((ka*)@this);
         if ((((uint)__flags & (uint)1) != (uint)0))
         {
             delete((void*)@this, (uint)8);
@@ -912,11 +912,11 @@ internal partial class Module1
         return (void*)@this;
     }
 
-    internal unsafe static void* dvx(
+    internal unsafe static void* scalarDeletingDestructor(
     global::Sage.ManagedCpp.Utils.LocalAssemblyResolver* @this,
     uint __flags)
     {
-        jfh((global::Sage.ManagedCpp.Utils.LocalAssemblyResolver*)@this);
+        destruct((global::Sage.ManagedCpp.Utils.LocalAssemblyResolver*)@this);
         if ((((uint)__flags & (uint)1) != (uint)0))
         {
             delete((void*)@this, (uint)4);
@@ -924,13 +924,13 @@ internal partial class Module1
         return (void*)@this;
     }
 
-    internal unsafe static void dvy(
+    internal unsafe static void destruct(
     APIWrapperFactory* @this)
     {
-        cri((ka*)@this);
+        destruct((ka*)@this);
     }
 
-    internal unsafe static void dvz(
+    internal unsafe static void reset(
     std.mz* @this,
     global::SagePIClientNativeWrapper.Models.Integration.ReusableLinkRequest* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -938,19 +938,19 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.CompanyResponse2* dwa(
+    internal unsafe static global::SagePIClientNativeWrapper.Models.Company.CompanyResponse2* get(
     std.nf* @this)
     {
         return (global::SagePIClientNativeWrapper.Models.Company.CompanyResponse2*)(*(int*)@this);
     }
 
-    internal unsafe static void dwb(
+    internal unsafe static void reset(
     std.oe* @this,
     global::SagePIClientNativeWrapper.Models.Payment.PaymentAmountResponse* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -958,13 +958,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static void dwc(
+    internal unsafe static void reset(
     std.of* @this,
     global::SagePIClientNativeWrapper.Models.Payment.PaymentAmountRequest* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -972,13 +972,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static void dwd(
+    internal unsafe static void reset(
     std.om* @this,
     global::SagePIClientNativeWrapper.Models.Customer.CustomerResponse* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -986,13 +986,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static void dwe(
+    internal unsafe static void reset(
     std.os* @this,
     global::SagePIClientNativeWrapper.Models.Customer.CustomerRequest* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -1000,13 +1000,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static void dwf(
+    internal unsafe static void reset(
     std.ow* @this,
     global::SagePIClientNativeWrapper.Models.Customer.CustomerAddress* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -1014,19 +1014,19 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static SecurityLib.rz* dwg(
+    internal unsafe static SecurityLib.rz* construct(
     SecurityLib.rz* @this)
     {
         return @this;
     }
 
-    internal unsafe static void dwh(
+    internal unsafe static void reset(
     std.ox* @this,
     APIWrapperFactory* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -1034,13 +1034,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static void dwi(
+    internal unsafe static void reset(
     std.oy* @this,
     global::Sage.ManagedCpp.Utils.LocalAssemblyResolver* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -1048,13 +1048,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static void dwj(
+    internal unsafe static void reset(
     std.oz* @this,
     global::SagePIClientNativeWrapper.ILogger* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -1062,13 +1062,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static void dwk(
+    internal unsafe static void reset(
     std.pa* @this,
     global::SagePIClientNativeWrapper.ISigningKeyProvider* _Other_ptr,
     std._Ref_count_base* _Other_rep)
@@ -1076,13 +1076,13 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            cjd((uint)previousRep);
+            decref((uint)previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
     }
 
-    internal unsafe static std.jy* dwl(
+    internal unsafe static std.jy* construct(
     std.jy* @this,
     std.jy* _Right)
     {
@@ -1093,7 +1093,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.jw* dwm(
+    internal unsafe static std.jw* construct(
     std.jw* @this,
     std.jw* _Right)
     {
@@ -1104,7 +1104,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.ju* dwn(
+    internal unsafe static std.ju* construct(
     std.ju* @this,
     std.ju* _Right)
     {
@@ -1115,7 +1115,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.jr* jlh(
+    internal unsafe static std.jr* construct(
     std.jr* @this,
     std.jr* _Right)
     {
@@ -1126,7 +1126,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.jp* dwo(
+    internal unsafe static std.jp* construct(
     std.jp* @this,
     std.jp* _Right)
     {
@@ -1137,7 +1137,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.jn* dwp(
+    internal unsafe static std.jn* construct(
     std.jn* @this,
     std.jn* _Right)
     {
@@ -1148,7 +1148,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.jl* dwq(
+    internal unsafe static std.jl* construct(
     std.jl* @this,
     std.jl* _Right)
     {
@@ -1159,7 +1159,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.jj* dwr(
+    internal unsafe static std.jj* construct(
     std.jj* @this,
     std.jj* _Right)
     {
@@ -1170,7 +1170,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.jh* dws(
+    internal unsafe static std.jh* construct(
     std.jh* @this,
     std.jh* _Right)
     {
@@ -1181,7 +1181,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.je* dwt(
+    internal unsafe static std.je* construct(
     std.je* @this,
     std.je* _Right)
     {
@@ -1192,7 +1192,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.iz* dwu(
+    internal unsafe static std.iz* construct(
     std.iz* @this,
     std.iz* _Right)
     {
@@ -1203,7 +1203,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.ix* dwv(
+    internal unsafe static std.ix* construct(
     std.ix* @this,
     std.ix* _Right)
     {
@@ -1214,7 +1214,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.iv* dww(
+    internal unsafe static std.iv* construct(
     std.iv* @this,
     std.iv* _Right)
     {
@@ -1225,7 +1225,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.it* dwx(
+    internal unsafe static std.it* construct(
     std.it* @this,
     std.it* _Right)
     {
@@ -1236,7 +1236,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.iq* dwy(
+    internal unsafe static std.iq* construct(
     std.iq* @this,
     std.iq* _Right)
     {
@@ -1247,7 +1247,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.io* dwz(
+    internal unsafe static std.io* construct(
     std.io* @this,
     std.io* _Right)
     {
@@ -1258,7 +1258,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.il* dxa(
+    internal unsafe static std.il* construct(
     std.il* @this,
     std.il* _Right)
     {
@@ -1269,7 +1269,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.ij* dxb(
+    internal unsafe static std.ij* construct(
     std.ij* @this,
     std.ij* _Right)
     {
@@ -1280,7 +1280,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.ih* dxc(
+    internal unsafe static std.ih* construct(
     std.ih* @this,
     std.ih* _Right)
     {
@@ -1291,28 +1291,28 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.mb._Bxty* dxd(
+    internal unsafe static std.mb._Bxty* construct(
     std.mb._Bxty* @this)
     {
         return @this;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool dxe(
+    internal unsafe static bool equals(
     std.fu* @this,
     std.fu* _Right)
     {
         return (byte)((*(int*)@this == *(int*)_Right) ? 1 : 0) != 0;
     }
 
-    internal unsafe static int dxf(
+    internal unsafe static int difference(
     std.fu* @this,
     std.fu* _Right)
     {
         return (int)(*(int*)@this) - (int)(*(int*)_Right);
     }
 
-    internal unsafe static int dxg(
+    internal unsafe static int difference(
     std.fo* @this,
     std.fu* _Right)
     {
@@ -1325,7 +1325,7 @@ internal partial class Module1
         return (sbyte*)(*(int*)@this);
     }
 
-    internal unsafe static std.mg* dxi(
+    internal unsafe static std.mg* construct(
     std.mg* @this,
     std.mg* _Right)
     {
@@ -1336,7 +1336,7 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.mi* dxj(
+    internal unsafe static std.mi* construct(
     std.mi* @this,
     std.mi* _Right)
     {
