@@ -18,7 +18,7 @@ internal partial class Module1
     sbyte* _Ptr,
     uint _Count)
     {
-        deallocate((void*)_Ptr, (uint)_Count, (uint)1);
+        deallocate(_Ptr, _Count, 1);
     }
 
     [SpecialName]
@@ -32,115 +32,115 @@ internal partial class Module1
     internal unsafe static void* jml(
     std.mf* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmm(
     std.mh* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmn(
     std.mj* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmo(
     std.ml* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmp(
     std.mm* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmq(
     std.mo* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmr(
     std.mq* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jms(
     std.ms* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmt(
     std.mu* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmu(
     std.mw* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmv(
     std.my* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmw(
     std.nb* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmx(
     std.nd* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmy(
     std.ne* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jmz(
     std.nh* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jna(
     std.nj* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jnb(
     std.nl* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jnc(
     std.nn* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* jnd(
     std.np* @this)
     {
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static std.mb* dnm(
@@ -158,49 +158,49 @@ internal partial class Module1
     internal unsafe static uint maxSizeOf(
     std.qi* _Al)
     {
-        return (uint)82595524;
+        return 82595524;
     }
 
     internal unsafe static uint maxSizeOf(
     std.qm* _Al)
     {
-        return (uint)41297762;
+        return 41297762;
     }
 
     internal unsafe static uint maxSizeOf(
     std.qq* _Al)
     {
-        return (uint)20648881;
+        return 20648881;
     }
 
     internal unsafe static uint maxSizeOf(
     std.qu* _Al)
     {
-        return (uint)42949672;
+        return 42949672;
     }
 
     internal unsafe static uint maxSizeOf(
     std.qy* _Al)
     {
-        return (uint)19884107;
+        return 19884107;
     }
 
     internal unsafe static uint maxSizeOf(
     std.rc* _Al)
     {
-        return (uint)268435455;
+        return 268435455;
     }
 
     internal unsafe static uint maxSizeOf(
     std.rg* _Al)
     {
-        return (uint)1073741823;
+        return 1073741823;
     }
 
     internal unsafe static uint maxSizeOf(
     std.rk* _Al)
     {
-        return (uint)29826161;
+        return 29826161;
     }
 
     internal unsafe static uint clampSuffixSize(
@@ -208,7 +208,7 @@ internal partial class Module1
     uint _Off,
     uint _Size)
     {
-        uint remaining = (uint)((uint)(*(int*)((byte*)@this + 16)) - (uint)_Off);
+        uint remaining = (uint)(*(int*)((byte*)@this + 16)) - _Off;
         uint result;
         if ((_Size > remaining))
         {
@@ -224,7 +224,7 @@ internal partial class Module1
     internal unsafe static uint maxSize(
     std.kl* @this)
     {
-        return (uint)4294967294;
+        return 4294967294;
     }
 
     internal unsafe static uint maxSize(
@@ -238,7 +238,7 @@ internal partial class Module1
     std.pg* @this,
     uint _Count)
     {
-        return (sbyte*)allocate((uint)_Count, (uint)1, (bool)true);
+        return (sbyte*)allocate(_Count, 1, true);
     }
 
     internal unsafe static uint maxSize(
@@ -252,7 +252,7 @@ internal partial class Module1
     std.qe* @this,
     uint _Count)
     {
-        return (sbyte*)allocate((uint)_Count, (uint)1, (bool)true);
+        return (sbyte*)allocate(_Count, 1, true);
     }
 
     internal unsafe static uint* jot(
@@ -276,49 +276,49 @@ internal partial class Module1
     internal unsafe static uint maxSize(
     std.qm* @this)
     {
-        return (uint)41297762;
+        return 41297762;
     }
 
     internal unsafe static uint maxSize(
     std.qq* @this)
     {
-        return (uint)20648881;
+        return 20648881;
     }
 
     internal unsafe static uint maxSize(
     std.qy* @this)
     {
-        return (uint)19884107;
+        return 19884107;
     }
 
     internal unsafe static uint maxSize(
     std.rg* @this)
     {
-        return (uint)1073741823;
+        return 1073741823;
     }
 
     internal unsafe static uint maxSize(
     std.qu* @this)
     {
-        return (uint)42949672;
+        return 42949672;
     }
 
     internal unsafe static uint maxSize(
     std.rc* @this)
     {
-        return (uint)268435455;
+        return 268435455;
     }
 
     internal unsafe static uint maxSize(
     std.rk* @this)
     {
-        return (uint)29826161;
+        return 29826161;
     }
 
     internal unsafe static uint maxSize(
     std.qi* @this)
     {
-        return (uint)82595524;
+        return 82595524;
     }
 
     internal unsafe static uint maxSizeOf(
@@ -331,7 +331,7 @@ internal partial class Module1
     std.ru* @this,
     uint _Count)
     {
-        return (sbyte*)allocate((uint)_Count, (uint)1, (bool)true);
+        return (sbyte*)allocate(_Count, 1, true);
     }
 
     internal unsafe static std.mb* jos(
@@ -374,7 +374,7 @@ internal partial class Module1
     std.fg _Last,
     global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* _Ptr)
     {
-        return uninitializedCopy((std.fg)_First, (std.fg)_Last, (global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)_Ptr, (std.nv*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.nv*)@this);
     }
 
     internal unsafe static std.oa* construct(
@@ -393,7 +393,7 @@ internal partial class Module1
     std.fh _Last,
     global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* _Ptr)
     {
-        return uninitializedCopy((std.fh)_First, (std.fh)_Last, (global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)_Ptr, (std.ny*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.ny*)@this);
     }
 
     internal unsafe static std.oi* construct(
@@ -412,7 +412,7 @@ internal partial class Module1
     std.fi _Last,
     global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* _Ptr)
     {
-        return uninitializedCopy((std.fi)_First, (std.fi)_Last, (global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)_Ptr, (std.og*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.og*)@this);
     }
 
     internal unsafe static std.oq* construct(
@@ -431,7 +431,7 @@ internal partial class Module1
     std.fj _Last,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest* _Ptr)
     {
-        return uninitializedCopy((std.fj)_First, (std.fj)_Last, (global::SagePIClientNativeWrapper.Models.Instruction.InstructionRequest*)_Ptr, (std.oo*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.oo*)@this);
     }
 
     internal unsafe static std.od* construct(
@@ -450,7 +450,7 @@ internal partial class Module1
     std.fk _Last,
     global::SagePIClientNativeWrapper.Models.Error.PIError* _Ptr)
     {
-        return uninitializedCopy((std.fk)_First, (std.fk)_Last, (global::SagePIClientNativeWrapper.Models.Error.PIError*)_Ptr, (std.ob*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.ob*)@this);
     }
 
     internal unsafe static std.ol* construct(
@@ -469,7 +469,7 @@ internal partial class Module1
     std.fl _Last,
     global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse* _Ptr)
     {
-        return uninitializedCopy((std.fl)_First, (std.fl)_Last, (global::SagePIClientNativeWrapper.Models.Instruction.InstructionResponse*)_Ptr, (std.oj*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.oj*)@this);
     }
 
     internal unsafe static std.ov* construct(
@@ -488,7 +488,7 @@ internal partial class Module1
     std.fm _Last,
     global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* _Ptr)
     {
-        return uninitializedCopy((std.fm)_First, (std.fm)_Last, (global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)_Ptr, (std.ot*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.ot*)@this);
     }
 
     internal unsafe static std.nu* construct(
@@ -507,7 +507,7 @@ internal partial class Module1
     std.fn _Last,
     global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* _Ptr)
     {
-        return uninitializedCopy((std.fn)_First, (std.fn)_Last, (global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)_Ptr, (std.ns*)@this);
+        return uninitializedCopy(_First, _Last, _Ptr, (std.ns*)@this);
     }
 
     internal unsafe static std.km* dsd(
@@ -669,9 +669,9 @@ internal partial class Module1
     global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse* _Last,
     std.nv* _Al)
     {
-        for (; ((nint)_First != (nint)_Last); )
+        for (; _First != _Last; )
         {
-            destruct((global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)_First);
+            destruct(_First);
             _First = (global::SagePIClientNativeWrapper.Models.Settlement.SettlementResponse*)((byte*)_First + 104);
         }
     }
@@ -681,9 +681,9 @@ internal partial class Module1
     global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse* _Last,
     std.ny* _Al)
     {
-        for (; ((nint)_First != (nint)_Last); )
+        for (; _First != _Last; )
         {
-            destruct((global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)_First);
+            destruct(_First);
             _First = (global::SagePIClientNativeWrapper.Models.Payment.PaymentResponse*)((byte*)_First + 208);
         }
     }
@@ -693,9 +693,9 @@ internal partial class Module1
     global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse* _Last,
     std.og* _Al)
     {
-        for (; ((nint)_First != (nint)_Last); )
+        for (; _First != _Last; )
         {
-            destruct((global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)_First);
+            destruct(_First);
             _First = (global::SagePIClientNativeWrapper.Models.Mandate.MandateResponse*)((byte*)_First + 216);
         }
     }
@@ -712,9 +712,9 @@ internal partial class Module1
     global::SagePIClientNativeWrapper.Models.Error.PIError* _Last,
     std.ob* _Al)
     {
-        for (; ((nint)_First != (nint)_Last); )
+        for (; _First != _Last; )
         {
-            destruct((global::SagePIClientNativeWrapper.Models.Error.PIError*)_First);
+            destruct(_First);
             _First = (global::SagePIClientNativeWrapper.Models.Error.PIError*)((byte*)_First + 100);
         }
     }
@@ -731,9 +731,9 @@ internal partial class Module1
     global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails* _Last,
     std.ot* _Al)
     {
-        for (; ((nint)_First != (nint)_Last); )
+        for (; _First != _Last; )
         {
-            destruct((global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)_First);
+            destruct(_First);
             _First = (global::SagePIClientNativeWrapper.Models.Customer.ExternalCustomerDetails*)((byte*)_First + 144);
         }
     }
@@ -743,9 +743,9 @@ internal partial class Module1
     global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration* _Last,
     std.ns* _Al)
     {
-        for (; ((nint)_First != (nint)_Last); )
+        for (; _First != _Last; )
         {
-            scalarDeletingDestructor((global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)_First, (uint)0);
+            scalarDeletingDestructor(_First, 0);
             _First = (global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration*)((byte*)_First + 52);
         }
     }
@@ -891,7 +891,7 @@ internal partial class Module1
     uint _Off,
     std.hn* _Right)
     {
-        return insert((std.hn*)@this, (uint)_Off, (std.hn*)_Right, (uint)0, uint.MaxValue);
+        return insert(@this, _Off, _Right, 0, uint.MaxValue);
     }
 
     internal unsafe static std.ru* construct(
@@ -905,11 +905,11 @@ internal partial class Module1
     uint __flags)
     {
         destruct((ka*)@this);
-        if ((((uint)__flags & (uint)1) != (uint)0))
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this, (uint)8);
+            delete(@this, 8);
         }
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void* scalarDeletingDestructor(
@@ -917,11 +917,11 @@ internal partial class Module1
     uint __flags)
     {
         destruct((global::Sage.ManagedCpp.Utils.LocalAssemblyResolver*)@this);
-        if ((((uint)__flags & (uint)1) != (uint)0))
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this, (uint)4);
+            delete(@this, 4);
         }
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void destruct(
@@ -938,7 +938,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -958,7 +958,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -972,7 +972,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -986,7 +986,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -1000,7 +1000,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -1014,7 +1014,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -1034,7 +1034,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -1048,7 +1048,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -1062,7 +1062,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -1076,7 +1076,7 @@ internal partial class Module1
         uint previousRep = (uint)(*(int*)((byte*)@this + 4));
         if ((previousRep > 0))
         {
-            decref((uint)previousRep);
+            decref(previousRep);
         }
         (*(int*)((byte*)@this + 4)) = (int)_Other_rep;
         (*(int*)@this) = (int)_Other_ptr;
@@ -1302,21 +1302,21 @@ internal partial class Module1
     std.fu* @this,
     std.fu* _Right)
     {
-        return (byte)((*(int*)@this == *(int*)_Right) ? 1 : 0) != 0;
+        return *(int*)@this == *(int*)_Right;
     }
 
     internal unsafe static int difference(
     std.fu* @this,
     std.fu* _Right)
     {
-        return (int)(*(int*)@this) - (int)(*(int*)_Right);
+        return *(int*)@this - *(int*)_Right;
     }
 
     internal unsafe static int difference(
     std.fo* @this,
     std.fu* _Right)
     {
-        return (int)(*(int*)@this) - (int)(*(int*)_Right);
+        return *(int*)@this - *(int*)_Right;
     }
 
     internal unsafe static sbyte* dxh(
