@@ -10,7 +10,7 @@ internal partial class Module1
     uint _Sz,
     bool _Try_aligned_allocation)
     {
-        if ((_Count == 0))
+        if (_Count == 0)
         {
             return null;
         }
@@ -36,7 +36,7 @@ internal partial class Module1
     private unsafe static sbyte* stringChars(
     std.hn* @this)
     {
-        if ((*(uint*)((byte*)@this + 20) >= 16))
+        if (*(uint*)((byte*)@this + 20) >= 16)
         {
             return (sbyte*)(*(int*)@this);
         }
@@ -50,27 +50,27 @@ internal partial class Module1
     uint _Roff,
     uint _Count)
     {
-        _Count = clampSuffixSize((std.kl*)_Right, (uint)_Roff, (uint)_Count);
+        _Count = clampSuffixSize((std.kl*)_Right, _Roff, _Count);
         uint oldSize = *dnn((std.lr*)@this);
         uint oldCapacity = *(uint*)((byte*)@this + 20);
         uint newSize = oldSize + _Count;
         uint newCapacity = newSize > oldCapacity ? newSize : oldCapacity;
         sbyte* oldChars = stringChars(@this);
-        sbyte* newChars = (sbyte*)allocate((uint)(newCapacity + 1), (uint)1, (bool)true);
+        sbyte* newChars = (sbyte*)allocate(newCapacity + 1, 1, true);
         Buffer.MemoryCopy(oldChars, newChars, _Off, _Off);
         Buffer.MemoryCopy(stringChars(_Right) + _Roff, newChars + _Off, _Count, _Count);
         Buffer.MemoryCopy(oldChars + _Off, newChars + _Off + _Count, oldSize - _Off, oldSize - _Off);
         newChars[newSize] = 0;
-        if ((newCapacity < 16))
+        if (newCapacity < 16)
         {
             Buffer.MemoryCopy(newChars, @this, 16, newSize + 1);
-            deallocate((void*)newChars, (uint)(newCapacity + 1), (uint)1);
+            deallocate(newChars, newCapacity + 1, 1);
         }
         else
         {
-            if ((oldCapacity >= 16))
+            if (oldCapacity >= 16)
             {
-                deallocate((void*)oldChars, (uint)(oldCapacity + 1), (uint)1);
+                deallocate(oldChars, oldCapacity + 1, 1);
             }
             (*(int*)@this) = (int)newChars;
         }
@@ -168,10 +168,10 @@ internal partial class Module1
     {
         void* rep = (void*)_Rep;
         int* vtable = (int*)(*(int*)rep);
-        if ((Interlocked.Decrement(ref *(int*)((byte*)rep + 4)) == 0))
+        if (Interlocked.Decrement(ref *(int*)((byte*)rep + 4)) == 0)
         {
             ((delegate* unmanaged[Thiscall]<void*, void>)vtable[0])(rep);
-            if ((Interlocked.Decrement(ref *(int*)((byte*)rep + 8)) == 0))
+            if (Interlocked.Decrement(ref *(int*)((byte*)rep + 8)) == 0)
             {
                 ((delegate* unmanaged[Thiscall]<void*, void>)vtable[1])(rep);
             }
@@ -214,11 +214,11 @@ internal partial class Module1
     uint __flags)
     {
         NativeMemory.Clear(@this, (nuint)sizeof(global::SagePIClientNativeWrapper.Models.Company.DirectDebitIntegration));
-        if ((((uint)__flags & (uint)1) != (uint)0))
+        if ((__flags & 1) != 0)
         {
-            delete((void*)@this, (uint)52);
+            delete(@this, 52);
         }
-        return (void*)@this;
+        return @this;
     }
 
     internal unsafe static void destruct(
