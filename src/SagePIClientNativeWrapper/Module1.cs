@@ -24,8 +24,7 @@ static partial class Module1
         {
             return null;
         }
-        DateTime dt = DateTime.FromOADate(date);
-        return dt;
+        return DateTime.FromOADate(date);
     }
 
     public static string getString(IntPtr str)
@@ -35,44 +34,38 @@ static partial class Module1
 
     public static List<string> makeObj(List<IntPtr> strings)
     {
-        List<string> result = strings == null ? null : strings.ConvertAll(getString);
-        return result;
+        return strings == null ? null : strings.ConvertAll(getString);
     }
 
     public static List<PaymentAmountRequest> makeObj(List<PaymentAmountRequestPtr> paymentAmountRequests)
     {
-        List<PaymentAmountRequest> result = paymentAmountRequests == null ? null : paymentAmountRequests.ConvertAll(makeObj);
-        return result;
+        return paymentAmountRequests == null ? null : paymentAmountRequests.ConvertAll(makeObj);
     }
 
     public static AccountRequest makeObj(AccountRequestPtr accountRequest)
     {
-        AccountRequest result = accountRequest == null ? null : new AccountRequest(getString(accountRequest.RequestId),
+        return accountRequest == null ? null : new AccountRequest(getString(accountRequest.RequestId),
             getString(accountRequest.Name), getString(accountRequest.AccountNumber));
-        return result;
     }
 
     public static ResetKeyByAccountIdInstructionRequest makeObj(ResetKeyByAccountIdInstructionRequestPtr
         resetKeyByAccountIdInstructionRequest)
     {
-        ResetKeyByAccountIdInstructionRequest result = resetKeyByAccountIdInstructionRequest == null ?
+        return resetKeyByAccountIdInstructionRequest == null ?
             null : new ResetKeyByAccountIdInstructionRequest(getString(resetKeyByAccountIdInstructionRequest.RequestId),
             getString(resetKeyByAccountIdInstructionRequest.AccountId));
-        return result;
     }
 
     public static ManualKeyResetByAccountIdInstructionRequest makeObj(ManualKeyResetByAccountIdInstructionRequestPtr
         manualKeyResetByAccountIdInstructionRequest)
     {
-        ManualKeyResetByAccountIdInstructionRequest result = manualKeyResetByAccountIdInstructionRequest == null ?
+        return manualKeyResetByAccountIdInstructionRequest == null ?
             null : new ManualKeyResetByAccountIdInstructionRequest(getString(manualKeyResetByAccountIdInstructionRequest.RequestId));
-        return result;
     }
 
     public static CompanyRequest makeObj(CompanyRequestPtr companyRequest)
     {
-        CompanyRequest result = companyRequest == null ? null : new CompanyRequest(getString(companyRequest.RequestId), getString(companyRequest.Name));
-        return result;
+        return companyRequest == null ? null : new CompanyRequest(getString(companyRequest.RequestId), getString(companyRequest.Name));
     }
 
     public static SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus makeObj(Nullable<Sage.PI.Client.Models.Company.DirectDebitIntegrationVerificationStatus>
@@ -87,30 +80,26 @@ static partial class Module1
 
     public static IntegrationSetupRequest makeObj(IntegrationSetupRequestPtr integrationSetupRequest)
     {
-        IntegrationSetupRequest result = integrationSetupRequest == null ? null : new IntegrationSetupRequest(makeObj(
+        return integrationSetupRequest == null ? null : new IntegrationSetupRequest(makeObj(
             integrationSetupRequest.RequestedServices), getString(integrationSetupRequest.RequestId));
-        return result;
     }
 
     public static ReusableLinkRequest makeObj(ReusableLinkRequestPtr reusableLinkRequest)
     {
-        ReusableLinkRequest result = reusableLinkRequest == null ? null : new ReusableLinkRequest(getString(reusableLinkRequest.RequestId));
-        return result;
+        return reusableLinkRequest == null ? null : new ReusableLinkRequest(getString(reusableLinkRequest.RequestId));
     }
 
     public static CustomerRequest makeObj(CustomerRequestPtr customerRequest)
     {
-        CustomerRequest result = customerRequest == null ? null : new CustomerRequest(getString(customerRequest.RequestId),
+        return customerRequest == null ? null : new CustomerRequest(getString(customerRequest.RequestId),
             getString(customerRequest.Name), getString(customerRequest.Email), getString(customerRequest.ExternalReference),
             getString(customerRequest.InternalReference), makeObj(customerRequest.PrimaryAddress));
-        return result;
     }
 
     public static CustomerAddress makeObj(CustomerAddressPtr customerAddress)
     {
-        CustomerAddress result = customerAddress == null ? null : new CustomerAddress(getString(customerAddress.RequestId), getString(customerAddress.Name),
+        return customerAddress == null ? null : new CustomerAddress(getString(customerAddress.RequestId), getString(customerAddress.Name),
             getString(customerAddress.Telephone), getString(customerAddress.Email), getString(customerAddress.Address), getString(customerAddress.PostCode));
-        return result;
     }
 
     public static SagePIClientNativeWrapper.Models.Mandate.MandateStatus makeObj(Nullable<Sage.PI.Client.Models.Mandate.MandateStatus>
@@ -187,19 +176,16 @@ static partial class Module1
         }
         else
         {
-            var dt1 = DateTime.FromOADate(date);
-            dt = new DateTime?(dt1);
+            dt = DateTime.FromOADate(date);
         }
-        PaymentRequest result = new PaymentRequest(getString(paymentRequest.RequestId),
+        return new PaymentRequest(getString(paymentRequest.RequestId),
             makeObj(paymentRequest.PaymentAmounts), dt, getString(paymentRequest.Description),
             false, getString(paymentRequest.Reference), getString(paymentRequest.AccountType));
-        return result;
     }
 
     public static PaymentAmountRequest makeObj(PaymentAmountRequestPtr paymentAmountRequest)
     {
-        PaymentAmountRequest result = paymentAmountRequest == null ? null : new PaymentAmountRequest(paymentAmountRequest.Amount,
+        return paymentAmountRequest == null ? null : new PaymentAmountRequest(paymentAmountRequest.Amount,
             getString(paymentAmountRequest.PaymentAmountType));
-        return result;
     }
 }
