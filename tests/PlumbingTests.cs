@@ -26,8 +26,8 @@ public unsafe class PlumbingTests
         ShortString(str, "held");
         ShortString(right, "ABC");
 
-        Assert.True(Module1.insert((std.hn*)str, 2, (std.hn*)right) == (std.hn*)str);
-        Module1.insert((std.hn*)str, 7, (std.hn*)right, 1, 10);
+        Assert.True(Module1.insert((std.basic_string*)str, 2, (std.basic_string*)right) == (std.basic_string*)str);
+        Module1.insert((std.basic_string*)str, 7, (std.basic_string*)right, 1, 10);
 
         Assert.Equal("heABCldBC", Marshal.PtrToStringAnsi((IntPtr)str));
         Assert.Equal(9, *(int*)(str + 16));

@@ -34,7 +34,7 @@ internal partial class Module1
 
     // The chars of a string: its 16-byte buffer at +0, or the pointer held there once the capacity at +20 is 16 or more.
     private unsafe static sbyte* stringChars(
-    std.hn* @this)
+    std.basic_string* @this)
     {
         if (*(uint*)((byte*)@this + 20) >= 16)
         {
@@ -43,10 +43,10 @@ internal partial class Module1
         return (sbyte*)@this;
     }
 
-    internal unsafe static std.hn* insert(
-    std.hn* @this,
+    internal unsafe static std.basic_string* insert(
+    std.basic_string* @this,
     uint _Off,
-    std.hn* _Right,
+    std.basic_string* _Right,
     uint _Roff,
     uint _Count)
     {

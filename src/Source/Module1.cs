@@ -542,8 +542,8 @@ internal partial class Module1
         return false;
     }
 
-    internal unsafe static std.hn* dsq(
-    std.hn* _Arg)
+    internal unsafe static std.basic_string* dsq(
+    std.basic_string* _Arg)
     {
         return _Arg;
     }
@@ -845,7 +845,7 @@ internal partial class Module1
 
     [SecuritySafeCritical]
     internal unsafe static object get(
-    ct* @this)
+    gcroot* @this)
     {
         IntPtr pointer = new IntPtr(*(int*)(@this));
         GCHandle handle = (GCHandle)pointer;
@@ -886,10 +886,10 @@ internal partial class Module1
         return @this;
     }
 
-    internal unsafe static std.hn* insert(
-    std.hn* @this,
+    internal unsafe static std.basic_string* insert(
+    std.basic_string* @this,
     uint _Off,
-    std.hn* _Right)
+    std.basic_string* _Right)
     {
         return insert(@this, _Off, _Right, 0, uint.MaxValue);
     }

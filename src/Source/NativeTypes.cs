@@ -16,7 +16,7 @@ namespace std
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct fn { }
     internal struct fo { }
     internal struct fu { }
-    internal struct hn { }
+    internal struct basic_string { }
     internal struct ia { }
     internal struct ib { }
     internal struct ie { }
@@ -184,7 +184,7 @@ namespace SagePIClientNativeWrapper.Models.Integration
 }
 
 // A gcroot: the GCHandle of its object in the int at +0.
-[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct ct { }
+[StructLayout(LayoutKind.Sequential, Size = 4)] internal struct gcroot { }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct APIWrapperFactory { }
 
