@@ -916,7 +916,7 @@ internal partial class Module1
     global::Sage.ManagedCpp.Utils.LocalAssemblyResolver* @this,
     uint __flags)
     {
-        destruct((global::Sage.ManagedCpp.Utils.LocalAssemblyResolver*)@this);
+        destruct(@this);
         if ((__flags & 1) != 0)
         {
             delete(@this, 4);
